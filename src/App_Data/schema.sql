@@ -1,0 +1,1 @@
+create table SearchSum (Keyword text);

@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" Class="站内搜索.SearchSuggestion" %>

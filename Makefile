@@ -8,5 +8,5 @@ deps:
 	apt-get install -y mono-devel mono-fastcgi-server4 nginx-light
 start: src/bin/站内搜索.dll src/App_Data/search.db
 	nginx -p . -c nginx.conf & fastcgi-mono-server4 /applications=/:src /socket=tcp:127.0.0.1:9000
-test: src/bin/站内搜索.dll
+test:
 	bash test.sh
